@@ -1,0 +1,29 @@
+using Xamarin.Forms;
+
+namespace SelveVan.Core.Models
+{
+    /// <summary>
+    /// One menu entry; the constructor sets all four values and checks none of them for null.
+    /// </summary>
+    public class HomePageModel
+    {
+        public string Name { get; set; }
+
+        public string Icon { get; set; }
+
+        public string Url { get; set; }
+
+        public string BaseUrl { get; set; }
+
+        public HomePageModel(string name, string icon, string url, string baseurl)
+        {
+            Name = name;
+
+            Icon = icon;
+
+            Url = url;
+
+            BaseUrl = baseurl;
+        }
+    }
+}
