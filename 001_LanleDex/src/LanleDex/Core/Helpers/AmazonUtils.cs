@@ -2,7 +2,6 @@ using System;
 using Amazon.CognitoIdentityProvider;
 using Amazon.Extensions.CognitoAuthentication;
 using Amazon.Runtime;
-using SelveVan.API.Enums;
 
 namespace LanleDex.Core.Helpers
 {

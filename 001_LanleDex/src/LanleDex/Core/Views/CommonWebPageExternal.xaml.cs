@@ -1,6 +1,6 @@
 namespace LanleDex.Core.Views
 {
-    using SelveVan.App;
+    using static SelveVan.App;
     using LanleDex.Core.Helpers;
     using LanleDex.Core.ViewModels;
     using System;

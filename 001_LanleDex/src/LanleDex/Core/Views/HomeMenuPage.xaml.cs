@@ -1,4 +1,3 @@
-using LanleDex.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -2,7 +2,7 @@ namespace LanleDex.Core.Views
 {
     using Acr.UserDialogs;
     using global::LanleDex.Core.Helpers;
-    using SelveVan.App;
+    using static SelveVan.App;
     using SelveVan.Core.ViewModels;
     using SelveVan.Views;
     using LanleDex.Core.ViewModels;

@@ -1,3 +1,4 @@
+using SelveVan;
 using SelveVan.Controls;
 using SelveVan.Infrastructure.Services;
 using LanleDex.Core.Helpers;
