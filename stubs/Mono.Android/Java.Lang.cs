@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android's Java.Lang types: managed peers with no Java VM behind them.
 using System;
+using Android.Runtime;
 
 namespace Java.Lang
 {
@@ -7,11 +8,15 @@ namespace Java.Lang
     {
         public Object() { }
 
+        protected Object(IntPtr handle, JniHandleOwnership transfer) { Handle = handle; }
+
+        public IntPtr Handle { get; private set; }
+
         public void Dispose() { Dispose(true); }
 
         protected virtual void Dispose(bool disposing) { }
 
-        public static implicit operator Object(string value) => new String(value);
+        public static implicit operator Object(string value) => value == null ? null : new String(value);
 
         public static explicit operator string(Object value) => value?.ToString();
     }
@@ -30,5 +35,16 @@ namespace Java.Lang
         public bool BooleanValue() => value;
         public static explicit operator Boolean(bool value) => new Boolean(value);
         public override string ToString() => value ? "true" : "false";
+    }
+}
+
+namespace Java.Interop
+{
+    /// <summary>Names the Java method that a managed method is exported as.</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public sealed class ExportAttribute : Attribute
+    {
+        public ExportAttribute(string name) { Name = name; }
+        public string Name { get; }
     }
 }

@@ -76,7 +76,10 @@ namespace SelveVan
                                 Device.BeginInvokeOnMainThread(async () =>
                                 {
 
+                                    // An out-of-date app offers the update, and every app
+                                    // then routes.
                                     if (!await updateversion.IsUsingLatestVersion())
+                                        CheckVersionUpdate.UpdateApplication(new CheckVersionUpdate());
                                     {
                                         // The order of precedence is exception notice, then
                                         // cutover banner, then login, and the warning case only

@@ -51,12 +51,13 @@ namespace SelveVan.Droid
                         Helpers.Settings.androidVersionList = Newtonsoft.Json.JsonConvert.DeserializeObject<List<string>>(json);
                         IPackageInfo updateversion;
                         updateversion = Xamarin.Forms.DependencyService.Get<IPackageInfo>();
-                        // Navigation runs on the main thread; when the app is already on the
-                        // latest version nothing is navigated here.
+                        // Navigation runs on the main thread; an out-of-date app offers the
+                        // update first.
                         Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                         {
                             var updateResult = await updateversion.IsUsingLatestVersion();
                             if (!updateResult)
+                                CheckVersionUpdate.UpdateApplication(new CheckVersionUpdate());
                             {
                                 // A non-empty exception message takes priority over the banner
                                 // message; both other cases lead to the login page.

@@ -2,6 +2,7 @@ using System;
 using Android.Webkit;
 using SelveVan.Infrastructure.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SelveVan.Droid.CustomRenderer.IClearCookiesImplementation))]
 namespace SelveVan.Droid.CustomRenderer
 {
     public class IClearCookiesImplementation : IClearCookies
