@@ -38,6 +38,7 @@ namespace LanleDex.Tests
             GC.Collect();
             GC.WaitForPendingFinalizers();
             ((HostSettings)CrossSettings.Current).Clear();
+            Deserializer.Clear();
             UserDialogs.Instance = Dialogs;
             CrossConnectivity.Current = Connectivity;
             CrossFingerprint.Current = Fingerprint;
@@ -82,6 +83,21 @@ namespace LanleDex.Tests
             Keyboard(login, "passwordEntry", Android.Views.InputMethods.ImeAction.Go);
             AndroidHost.Run(() => !(Showing is LanleDex.Core.Views.LoginPage) || Dialogs.Alerts.Count > 0);
         }
+
+        protected static LanleDex.Core.Views.MasterMenuPage MasterMenu
+            => (LanleDex.Core.Views.MasterMenuPage)((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage;
+
+        /// <summary>The elements under root, root first.</summary>
+        protected static System.Collections.Generic.IEnumerable<Element> Tree(Element root)
+            => new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Tree));
+
+        /// <summary>The user taps a view that has a tap gesture.</summary>
+        protected static void Tap(Xamarin.Forms.View view)
+            => view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view);
+
+        /// <summary>The Android web view that shows a page's HybridWebView.</summary>
+        protected static Android.Webkit.WebView NativeWebView(Page page)
+            => ((SelveVan.Droid.CustomRenderer.FormsWebViewRenderer)Platform.GetRenderer(page.FindByName<VisualElement>("filewebview"))).Control;
 
         /// <summary>The user presses the keyboard's action key in a named entry of the page.</summary>
         protected static void Keyboard(Page page, string entry, Android.Views.InputMethods.ImeAction action)

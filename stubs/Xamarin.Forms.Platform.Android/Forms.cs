@@ -16,6 +16,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
 [assembly: Dependency(typeof(Xamarin.Forms.Platform.Android.SystemResourcesProvider))]
+[assembly: Dependency(typeof(Xamarin.Forms.Platform.Android.Deserializer))]
 
 namespace Xamarin.Forms
 {
@@ -51,6 +52,24 @@ namespace Xamarin.Forms.Platform.Android
     public class SystemResourcesProvider : ISystemResourcesProvider
     {
         public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+    }
+
+    /// <summary>Application.Properties, kept on the device between launches of the app.</summary>
+    public class Deserializer : IDeserializer
+    {
+        static Dictionary<string, object> stored = new Dictionary<string, object>();
+
+        public Task<IDictionary<string, object>> DeserializePropertiesAsync()
+            => Task.FromResult<IDictionary<string, object>>(new Dictionary<string, object>(stored));
+
+        public Task SerializePropertiesAsync(IDictionary<string, object> properties)
+        {
+            stored = new Dictionary<string, object>(properties);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>Like uninstalling the app: the stored properties go.</summary>
+        public static void Clear() => stored = new Dictionary<string, object>();
     }
 
     public class AndroidDeviceInfo : DeviceInfo

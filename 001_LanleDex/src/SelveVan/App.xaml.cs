@@ -163,11 +163,12 @@ namespace SelveVan
 
         protected override void OnSleep()  
         { 
-        
+            MessagingCenter.Send("ShowNotification", "ShowNotification");
         }
         protected override void OnResume()
         {
-
+            MessagingCenter.Send("CancelNotification", "CancelNotification");
+            MessagingCenter.Send("ForeGround", "ForeGround");
         }
 
         /// <summary>

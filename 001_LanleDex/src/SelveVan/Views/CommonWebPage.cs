@@ -202,7 +202,6 @@ namespace SelveVan.Views
 
             if (filewebview.GoBack())
             {
-                filewebview.GoBack();
                 return true;
             }
             else

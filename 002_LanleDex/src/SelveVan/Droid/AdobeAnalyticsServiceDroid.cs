@@ -18,12 +18,10 @@ namespace SelveVan.Droid
             try
             {
                 Dictionary<string, Java.Lang.Object> bdy = new Dictionary<string, Java.Lang.Object>();
-                // The fixed keys "Key" and "Value" mean a second entry makes Add throw, so only
-                // data with zero or one entry is sent; a null value also throws.
+                // A null value throws, so nothing is sent.
                 foreach (var item in data)
                 {
-                    bdy.Add("Key", item.Key);
-                    bdy.Add("Value", item.Value.ToString());
+                    bdy.Add(item.Key, item.Value.ToString());
                 }
                 Analytics.TrackAction(action, bdy);
             }
@@ -43,8 +41,7 @@ namespace SelveVan.Droid
                 Dictionary<string, Java.Lang.Object> bdy = new Dictionary<string, Java.Lang.Object>();
                 foreach (var item in data)
                 {
-                    bdy.Add("Key", item.Key);
-                    bdy.Add("Value", item.Value.ToString());
+                    bdy.Add(item.Key, item.Value.ToString());
                 }
                 Analytics.TrackState(state, bdy);
             }

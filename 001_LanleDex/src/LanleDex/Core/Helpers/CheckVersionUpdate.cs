@@ -31,7 +31,7 @@ namespace LanleDex.Core.Helpers
                     {
                         // The store opens only when the user picks "Yes". Any exception from the
                         // lookups or the dialog ends the method without rethrowing.
-                        if (await UserDialogs.Instance.ConfirmAsync("New Version", "There is a new version of this app available. Would you like to update now?", "Yes", "No", null))
+                        if (await UserDialogs.Instance.ConfirmAsync("There is a new version of this app available. Would you like to update now?", "New Version", "Yes", "No", null))
                         {
                             await CrossLatestVersion.Current.OpenAppInStore();
                         }

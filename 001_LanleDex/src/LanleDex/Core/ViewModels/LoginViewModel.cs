@@ -82,7 +82,8 @@ namespace LanleDex.Core.ViewModels
         }
 
         /// <summary>
-        /// A stored user ID is filled in with its password step already open.
+        /// A stored user ID is filled in with its password step already open; otherwise the page
+        /// starts at the user ID step.
         /// </summary>
         public void ShowUserName()
         {
@@ -93,6 +94,9 @@ namespace LanleDex.Core.ViewModels
             }
             else
             {
+                IsPasswordStackVisible = false;
+                IsPasswordBoxviewVisible = false;
+                IsForgotLabelVisible = false;
                 ButtonText = "CONTINUE";
                 IsContinueButtonEnable = true;
                 IsLoginButtonEnable = false;

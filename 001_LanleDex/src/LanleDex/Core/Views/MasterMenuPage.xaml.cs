@@ -120,7 +120,7 @@ namespace LanleDex.Core.Views
                         IsPresented = false;
                         // These names open inside the current shell. Any other name rebuilds the
                         // whole app root.
-                        if (groupViewModel.Name == "Helpful Links" || groupViewModel.Name == "Lower My Bill" || groupViewModel.Name == "Understand My Bill" || groupViewModel.Name == "Energy Checkup" || groupViewModel.Name == "Billing Payment Options" || groupViewModel.Name == "Programs Resources" || groupViewModel.Name == "Payment Arrangement" || groupViewModel.Name == "For Business" || groupViewModel.Name == "Growth & Development" ||
+                        if (groupViewModel.Name == "Helpful Links" || groupViewModel.Name == "Lower My Bill" || groupViewModel.Name == "Understand My Bill" || groupViewModel.Name == "Energy Checkup" || groupViewModel.Name == "Billing & Payment Options" || groupViewModel.Name == "Programs & Resources" || groupViewModel.Name == "Payment Arrangement" || groupViewModel.Name == "For Business" || groupViewModel.Name == "Growth & Development" ||
                             groupViewModel.Name == "Save Energy & Money" || groupViewModel.Name == "Power Related Concerns" || groupViewModel.Name == "Contact Us")
                         {
                             CommonWebPage commonWebPageMytoolOne = (CommonWebPage)Activator.CreateInstance(typeof(CommonWebPage));

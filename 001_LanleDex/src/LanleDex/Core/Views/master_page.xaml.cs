@@ -264,7 +264,7 @@ namespace LanleDex.Core.Views
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
-            MessagingCenter.Unsubscribe<LoginPage>(this, "ForeGround");
+            MessagingCenter.Unsubscribe<string>(this, "ForeGround");
         }
         #endregion
     }
