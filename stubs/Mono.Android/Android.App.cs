@@ -311,6 +311,7 @@ namespace Android.App
         public static Application NewApplication(Type type, Android.Content.Context context)
         {
             var app = (Application)Activator.CreateInstance(type, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            app.EnsureHandle();
             Application.Context = app;
             return app;
         }

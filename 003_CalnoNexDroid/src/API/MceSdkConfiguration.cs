@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using CalnoNex.Droid.Utility.Logger;
 using Java.Interop;
 using Org.Json;
 

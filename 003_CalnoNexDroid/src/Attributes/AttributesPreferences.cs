@@ -67,7 +67,7 @@ namespace CalnoNex.Droid.Attributes
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.ibm.mce.sdk.attributes']/class[@name='AttributesPreferences']/class[@name='AttributesUrl']"
 		[global::Android.Runtime.Register ("com/ibm/mce/sdk/attributes/AttributesPreferences$AttributesUrl", DoNotGenerateAcw=true)]
-		public class AttributesUrl : global::CalnoNex.Droid.Attributes.AttributesPreferences.MceServerUrl
+		public class AttributesUrl : global::CalnoNex.Droid.MceServerUrl
 		{
 			/// <summary>
 			/// Resolves the nested Java class rather than the outer one or the MceServerUrl base.

@@ -56,9 +56,9 @@ namespace CalnoNex.Droid.Attributes
 				if (Handle != IntPtr.Zero)
 					return;
 				try {
-					var __result = _members.InstanceMethods.StartCreateInstance ("()V", GetType ());
+					var __result = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance ("()V", this);
+					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
 			}

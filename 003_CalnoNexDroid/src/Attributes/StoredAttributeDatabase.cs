@@ -105,9 +105,9 @@ namespace CalnoNex.Droid.Attributes
 			try {
 					// The handle is bound between the start and finish calls, so the managed peer
 					// is registered before construction completes.
-					var __result = _members.InstanceMethods.StartCreateInstance ("()V", GetType ());
+					var __result = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance ("()V", this);
+					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
 		}

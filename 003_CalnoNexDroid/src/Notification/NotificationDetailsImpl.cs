@@ -93,7 +93,7 @@ namespace CalnoNex.Droid.Notification
 		/// InvokeVirtualObjectMethod must both match the Java method exactly. If either differs,
 		/// the method lookup fails at run time.
 		/// </summary>
-		public virtual global::CalnoNex.Droid.API.Notification.IAction Action {
+		public virtual unsafe global::CalnoNex.Droid.API.Notification.IAction Action {
 					[Register("getAction", "()Lcom/ibm/mce/sdk/api/notification/Action;", "GetGetActionHandler")]
 			get {
 				 // TransferLocalRef hands the local reference that the call returns to the
@@ -117,7 +117,7 @@ namespace CalnoNex.Droid.Notification
 			return JNIEnv.ToLocalJniHandle (__this.Expandable);
 		}
 
-		public virtual global::CalnoNex.Droid.API.Notification.IExpandable Expandable {
+		public virtual unsafe global::CalnoNex.Droid.API.Notification.IExpandable Expandable {
 			[Register("getExpandable", "()Lcom/ibm/mce/sdk/api/notification/Expandable;", "GetGetExpandableHandler")]
 			get {
 				 return global::Java.Lang.Object.GetObject<global::CalnoNex.Droid.API.Notification.IExpandable>(
@@ -165,7 +165,7 @@ namespace CalnoNex.Droid.Notification
 			return __this.IsHighPriority;
 		}
 
-		public virtual bool IsHighPriority {
+		public virtual unsafe bool IsHighPriority {
 			[Register("isHighPriority", "()Z", "GetIsHighPriorityHandler")]
 			get {
 				 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isHighPriority.()Z", (IJavaPeerable) this, null);
@@ -185,7 +185,7 @@ namespace CalnoNex.Droid.Notification
 			return __this.IsLightsEnabled;
 		}
 
-		public virtual bool IsLightsEnabled {
+		public virtual unsafe bool IsLightsEnabled {
 			[Register("isLightsEnabled", "()Z", "GetIsLightsEnabledHandler")]
 			get {
 				 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isLightsEnabled.()Z", (IJavaPeerable) this, null);
@@ -205,7 +205,7 @@ namespace CalnoNex.Droid.Notification
 			return __this.IsSensitive;
 		}
 
-		public virtual bool IsSensitive {
+		public virtual unsafe bool IsSensitive {
 			[Register("isSensitive", "()Z", "GetIsSensitiveHandler")]
 			get {
 				 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSensitive.()Z", (IJavaPeerable) this, null);
@@ -225,7 +225,7 @@ namespace CalnoNex.Droid.Notification
 			return __this.IsSoundEnabled;
 		}
 
-		public virtual bool IsSoundEnabled {
+		public virtual unsafe bool IsSoundEnabled {
 					[Register("isSoundEnabled", "()Z", "GetIsSoundEnabledHandler")]
 			get {
 				 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSoundEnabled.()Z", (IJavaPeerable) this, null);
@@ -245,7 +245,7 @@ namespace CalnoNex.Droid.Notification
 			return __this.IsVibrateEnabled;
 		}
 
-		public virtual bool IsVibrateEnabled {
+		public virtual unsafe bool IsVibrateEnabled {
 			[Register("isVibrateEnabled", "()Z", "GetIsVibrateEnabledHandler")]
 			get {
 				 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isVibrateEnabled.()Z", (IJavaPeerable) this, null);
@@ -265,7 +265,7 @@ namespace CalnoNex.Droid.Notification
 			return JNIEnv.ToLocalJniHandle (__this.MceNotificationPayload);
 		}
 
-		public virtual global::CalnoNex.Droid.API.Notification.IMceNotificationPayload MceNotificationPayload {
+		public virtual unsafe global::CalnoNex.Droid.API.Notification.IMceNotificationPayload MceNotificationPayload {
 				[Register("getMceNotificationPayload", "()Lcom/ibm/mce/sdk/api/notification/MceNotificationPayload;", "GetGetMceNotificationPayloadHandler")]
 			get {
 				 return global::Java.Lang.Object.GetObject<global::CalnoNex.Droid.API.Notification.IMceNotificationPayload>(
@@ -310,7 +310,7 @@ namespace CalnoNex.Droid.Notification
 		/// <summary>
 		/// This maps Java's primitive int ("()I"), so it can never be null.
 		/// </summary>
-		public virtual int Number {
+		public virtual unsafe int Number {
 			[Register("getNumber", "()I", "GetGetNumberHandler")]
 			get {
 				 return _members.InstanceMethods.InvokeVirtualInt32Method ("getNumber.()I", (IJavaPeerable) this, null);
@@ -334,7 +334,7 @@ namespace CalnoNex.Droid.Notification
 		/// The return type is boxed java.lang.Integer rather than int, so it can be null where a
 		/// plain int could not.
 		/// </summary>
-		public virtual global::Java.Lang.Integer SoundResourceId {
+		public virtual unsafe global::Java.Lang.Integer SoundResourceId {
 			[Register("getSoundResourceId", "()Ljava/lang/Integer;", "GetGetSoundResourceIdHandler")]
 			get {
 				 return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer>(

@@ -10,63 +10,63 @@ namespace CalnoNex.Droid.API.Broadcast {
 	public partial interface IEventBroadcastHandler : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onAttributesOperation' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.ibm.mce.sdk.api.attribute.AttributesOperation']]"
-		[Register ("onAttributesOperation", "(Landroid/content/Context;Lcom/ibm/mce/sdk/api/attribute/AttributesOperation;)V", "GetOnAttributesOperation_Landroid_content_Context_Lcom_ibm_mce_sdk_api_attribute_AttributesOperation_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onAttributesOperation", "(Landroid/content/Context;Lcom/ibm/mce/sdk/api/attribute/AttributesOperation;)V", "GetOnAttributesOperation_Landroid_content_Context_Lcom_ibm_mce_sdk_api_attribute_AttributesOperation_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnAttributesOperation (global::Android.Content.Context p0, global::CalnoNex.Droid.API.Attribute.IAttributesOperation p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onC2dmError' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onC2dmError", "(Landroid/content/Context;Ljava/lang/String;)V", "GetOnC2dmError_Landroid_content_Context_Ljava_lang_String_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onC2dmError", "(Landroid/content/Context;Ljava/lang/String;)V", "GetOnC2dmError_Landroid_content_Context_Ljava_lang_String_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnC2dmError (global::Android.Content.Context p0, string p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onDeliveryChannelRegistered' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("onDeliveryChannelRegistered", "(Landroid/content/Context;)V", "GetOnDeliveryChannelRegistered_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onDeliveryChannelRegistered", "(Landroid/content/Context;)V", "GetOnDeliveryChannelRegistered_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnDeliveryChannelRegistered (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onEventsSend' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.List']]"
-		[Register ("onEventsSend", "(Landroid/content/Context;Ljava/util/List;)V", "GetOnEventsSend_Landroid_content_Context_Ljava_util_List_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onEventsSend", "(Landroid/content/Context;Ljava/util/List;)V", "GetOnEventsSend_Landroid_content_Context_Ljava_util_List_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnEventsSend (global::Android.Content.Context p0, IList<global::CalnoNex.Droid.API.Event.Event> p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onIllegalNotification' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.Intent']]"
-		[Register ("onIllegalNotification", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnIllegalNotification_Landroid_content_Context_Landroid_content_Intent_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onIllegalNotification", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnIllegalNotification_Landroid_content_Context_Landroid_content_Intent_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnIllegalNotification (global::Android.Content.Context p0, global::Android.Content.Intent p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onLocationEvent' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.ibm.mce.sdk.location.MceLocation'] and parameter[3][@type='com.ibm.mce.sdk.api.broadcast.EventBroadcastHandler.LocationType'] and parameter[4][@type='com.ibm.mce.sdk.api.broadcast.EventBroadcastHandler.LocationEventType']]"
-		[Register ("onLocationEvent", "(Landroid/content/Context;Lcom/ibm/mce/sdk/location/MceLocation;Lcom/ibm/mce/sdk/api/broadcast/EventBroadcastHandler$LocationType;Lcom/ibm/mce/sdk/api/broadcast/EventBroadcastHandler$LocationEventType;)V", "GetOnLocationEvent_Landroid_content_Context_Lcom_ibm_mce_sdk_location_MceLocation_Lcom_ibm_mce_sdk_api_broadcast_EventBroadcastHandler_LocationType_Lcom_ibm_mce_sdk_api_broadcast_EventBroadcastHandler_LocationEventType_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onLocationEvent", "(Landroid/content/Context;Lcom/ibm/mce/sdk/location/MceLocation;Lcom/ibm/mce/sdk/api/broadcast/EventBroadcastHandler$LocationType;Lcom/ibm/mce/sdk/api/broadcast/EventBroadcastHandler$LocationEventType;)V", "GetOnLocationEvent_Landroid_content_Context_Lcom_ibm_mce_sdk_location_MceLocation_Lcom_ibm_mce_sdk_api_broadcast_EventBroadcastHandler_LocationType_Lcom_ibm_mce_sdk_api_broadcast_EventBroadcastHandler_LocationEventType_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnLocationEvent (global::Android.Content.Context p0, global::CalnoNex.Droid.Location.MceLocation p1, EventBroadcastHandlerLocationType p2, EventBroadcastHandlerLocationEventType p3);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onLocationUpdate' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.location.Location']]"
-		[Register ("onLocationUpdate", "(Landroid/content/Context;Landroid/location/Location;)V", "GetOnLocationUpdate_Landroid_content_Context_Landroid_location_Location_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onLocationUpdate", "(Landroid/content/Context;Landroid/location/Location;)V", "GetOnLocationUpdate_Landroid_content_Context_Landroid_location_Location_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnLocationUpdate (global::Android.Content.Context p0, global::Android.Locations.Location p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onMessage' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.ibm.mce.sdk.api.notification.NotificationDetails'] and parameter[3][@type='android.os.Bundle']]"
-		[Register ("onMessage", "(Landroid/content/Context;Lcom/ibm/mce/sdk/api/notification/NotificationDetails;Landroid/os/Bundle;)V", "GetOnMessage_Landroid_content_Context_Lcom_ibm_mce_sdk_api_notification_NotificationDetails_Landroid_os_Bundle_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onMessage", "(Landroid/content/Context;Lcom/ibm/mce/sdk/api/notification/NotificationDetails;Landroid/os/Bundle;)V", "GetOnMessage_Landroid_content_Context_Lcom_ibm_mce_sdk_api_notification_NotificationDetails_Landroid_os_Bundle_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnMessage (global::Android.Content.Context p0, global::CalnoNex.Droid.API.Notification.INotificationDetails p1, global::Android.OS.Bundle p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onNonMceBroadcast' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.Intent']]"
-		[Register ("onNonMceBroadcast", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnNonMceBroadcast_Landroid_content_Context_Landroid_content_Intent_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onNonMceBroadcast", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnNonMceBroadcast_Landroid_content_Context_Landroid_content_Intent_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnNonMceBroadcast (global::Android.Content.Context p0, global::Android.Content.Intent p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onNotificationAction' and count(parameter)=5 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String']]"
-		[Register ("onNotificationAction", "(Landroid/content/Context;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetOnNotificationAction_Landroid_content_Context_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onNotificationAction", "(Landroid/content/Context;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetOnNotificationAction_Landroid_content_Context_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnNotificationAction (global::Android.Content.Context p0, global::Java.Util.Date p1, string p2, string p3, string p4);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onSdkRegistered' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("onSdkRegistered", "(Landroid/content/Context;)V", "GetOnSdkRegistered_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onSdkRegistered", "(Landroid/content/Context;)V", "GetOnSdkRegistered_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnSdkRegistered (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onSdkRegistrationChanged' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("onSdkRegistrationChanged", "(Landroid/content/Context;)V", "GetOnSdkRegistrationChanged_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onSdkRegistrationChanged", "(Landroid/content/Context;)V", "GetOnSdkRegistrationChanged_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnSdkRegistrationChanged (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onSdkRegistrationUpdated' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("onSdkRegistrationUpdated", "(Landroid/content/Context;)V", "GetOnSdkRegistrationUpdated_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onSdkRegistrationUpdated", "(Landroid/content/Context;)V", "GetOnSdkRegistrationUpdated_Landroid_content_Context_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnSdkRegistrationUpdated (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onSessionEnd' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='long']]"
-		[Register ("onSessionEnd", "(Landroid/content/Context;Ljava/util/Date;J)V", "GetOnSessionEnd_Landroid_content_Context_Ljava_util_Date_JHandler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onSessionEnd", "(Landroid/content/Context;Ljava/util/Date;J)V", "GetOnSessionEnd_Landroid_content_Context_Ljava_util_Date_JHandler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnSessionEnd (global::Android.Content.Context p0, global::Java.Util.Date p1, long p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ibm.mce.sdk.api.broadcast']/interface[@name='EventBroadcastHandler']/method[@name='onSessionStart' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.Date']]"
-		[Register ("onSessionStart", "(Landroid/content/Context;Ljava/util/Date;)V", "GetOnSessionStart_Landroid_content_Context_Ljava_util_Date_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid", AdditionalProperties="")]
+		[Register ("onSessionStart", "(Landroid/content/Context;Ljava/util/Date;)V", "GetOnSessionStart_Landroid_content_Context_Ljava_util_Date_Handler:CalnoNex.Droid.API.Broadcast.IEventBroadcastHandlerInvoker, CalnoNex.Droid")]
 		unsafe void OnSessionStart (global::Android.Content.Context p0, global::Java.Util.Date p1);
 
 	}

@@ -79,7 +79,7 @@ namespace CalnoNex.Droid.Plugin.InApp
 		/// four abstract methods are routed back to the overrides.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public BaseInAppTemplate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BaseInAppTemplate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A template activated from Java already holds its handle, and creating another Java
 			// object would rebind the peer.

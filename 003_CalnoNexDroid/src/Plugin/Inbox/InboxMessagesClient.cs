@@ -372,7 +372,7 @@ namespace CalnoNex.Droid.Plugin.Inbox
         /// This class should not be used or implemented by an mce client code.
         /// </summary>
         [global::Android.Runtime.Register("com/ibm/mce/sdk/plugin/inbox/InboxMessagesClient$InboxSyncUrl", DoNotGenerateAcw = true)]
-        public class InboxSyncUrl : global::CalnoNex.Droid.Plugin.Inbox.MceServerUrl
+        public class InboxSyncUrl : global::CalnoNex.Droid.MceServerUrl
         {
             internal static new IntPtr class_ref
             {

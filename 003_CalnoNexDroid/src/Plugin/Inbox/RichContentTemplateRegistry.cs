@@ -14,7 +14,7 @@ namespace CalnoNex.Droid.Plugin.Inbox
 		/// existing Java object, the handle is already set and nothing more is created.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public RichContentTemplateRegistry () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RichContentTemplateRegistry () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means the Java object exists; creating a second one
 			// would leave this peer bound to the wrong object.

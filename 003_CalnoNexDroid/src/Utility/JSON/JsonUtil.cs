@@ -41,7 +41,7 @@ namespace CalnoNex.Droid.Utility.JSON
         
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.ibm.mce.sdk.util.json']/class[@name='JsonUtil']/constructor[@name='JsonUtil' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public JsonUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+        public unsafe JsonUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
             // Skips creation when the runtime has already bound a Java instance to this peer.
             if (Handle != IntPtr.Zero)
                 return;
@@ -147,7 +147,7 @@ namespace CalnoNex.Droid.Utility.JSON
             
             // Metadata.xml XPath constructor reference: path="/api/package[@name='com.ibm.mce.sdk.util.json']/class[@name='JsonUtil.ListTemplate']/constructor[@name='JsonUtil.ListTemplate' and count(parameter)=0]"
             [Register (".ctor", "()V", "")]
-            public ListTemplate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+            public unsafe ListTemplate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
                 if (Handle != IntPtr.Zero)
                     return;
             

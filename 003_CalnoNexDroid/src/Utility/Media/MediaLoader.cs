@@ -39,7 +39,7 @@ namespace CalnoNex.Droid.Utility.Media
         
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.ibm.mce.sdk.util.media']/class[@name='MediaLoader']/constructor[@name='MediaLoader' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public MediaLoader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+        public unsafe MediaLoader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
             // When the runtime has already bound a Java instance to this peer, creating another
             // Java object would leave one of them orphaned.
             if (Handle != IntPtr.Zero)

@@ -1,0 +1,28 @@
+namespace CalnoNex.Droid {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ibm.mce.sdk']/class[@name='Preferences']"
+	[global::Android.Runtime.Register ("com/ibm/mce/sdk/Preferences", DoNotGenerateAcw=true)]
+	public class Preferences : global::Java.Lang.Object {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/ibm/mce/sdk/Preferences", typeof (Preferences));
+
+		internal static new global::System.IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Preferences (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
