@@ -46,15 +46,20 @@ namespace Java.Interop
             return handle;
         }
 
-        internal static IntPtr NewPeer(Java.Lang.Object peer) => New(peer, JavaClassOf(peer.GetType()));
+        /// <summary>A managed peer is held weakly, as the runtime does: the handle does not keep it alive.</summary>
+        internal static IntPtr NewPeer(Java.Lang.Object peer) => New(new WeakReference(peer), JavaClassOf(peer.GetType()));
 
         internal static void Bind(IntPtr handle, Java.Lang.Object peer)
         {
-            values[handle] = peer;
+            values[handle] = new WeakReference(peer);
             classes.TryAdd(handle, JavaClassOf(peer.GetType()));
         }
 
-        public static object Value(IntPtr handle) => handle == IntPtr.Zero ? null : values.TryGetValue(handle, out var v) ? v : null;
+        public static object Value(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero || !values.TryGetValue(handle, out var v)) return null;
+            return v is WeakReference peer ? peer.Target : v;
+        }
 
         internal static string ClassOf(IntPtr handle) => classes.TryGetValue(handle, out var c) ? c : "java/lang/Object";
 
