@@ -22,7 +22,18 @@ namespace Java.Interop
         public string Member { get; set; }
         public object Self { get; set; }
         public object[] Args { get; set; }
-        public override string ToString() => $"{Kind} {Class}.{Member}({string.Join(", ", Args.Select(a => a ?? "null"))})";
+        public override string ToString() => $"{Kind} {Class} {Member} ({string.Join(", ", Args.Select(Format))})";
+
+        static string Format(object value) => value switch
+        {
+            null => "null",
+            string text => "\"" + text + "\"",
+            bool flag => flag ? "true" : "false",
+            IDictionary map => "{" + string.Join(", ", map.Keys.Cast<object>().Select(k => Format(k) + "=" + Format(map[k]))) + "}",
+            IEnumerable items => "[" + string.Join(", ", items.Cast<object>().Select(Format)) + "]",
+            IFormattable number => number.ToString(null, System.Globalization.CultureInfo.InvariantCulture),
+            _ => value.GetType().Name,
+        };
     }
 
     /// <summary>The host's side of JNI: the handles it has given out and the calls it was sent.</summary>
