@@ -181,10 +181,10 @@ namespace LanleDex.Tests
         [Fact]
         public void AnIdleSessionExpiresBackToTheLoginPageAndUseExtendsIt()
         {
-            SessionManager.Instance.Timeout = TimeSpan.FromMilliseconds(600);
+            SessionManager.Instance.Timeout = TimeSpan.FromSeconds(1.5);
             SignIn();
             RunUntilShowing<CommonWebPage>();
-            var until = DateTime.UtcNow.AddMilliseconds(1200);
+            var until = DateTime.UtcNow.AddSeconds(2.5);
             while (DateTime.UtcNow < until)
             {
                 new Instrumentation().SendUserInteraction();

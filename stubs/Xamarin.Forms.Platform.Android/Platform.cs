@@ -65,6 +65,13 @@ namespace Xamarin.Forms.Platform.Android
             application?.SendSleep();
         }
 
+        /// <summary>The activity's page goes with it: it disappears.</summary>
+        protected override void OnDestroy()
+        {
+            platform?.SetPage(null);
+            base.OnDestroy();
+        }
+
         public override void OnBackPressed()
         {
             if (application?.MainPage?.SendBackButtonPressed() != true) base.OnBackPressed();
