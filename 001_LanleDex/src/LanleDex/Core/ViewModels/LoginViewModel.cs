@@ -113,8 +113,7 @@ namespace LanleDex.Core.ViewModels
                 return;
             }
             IsStackOpacity = 0.5;
-            var message = Device.RuntimePlatform == "Android" ? "Log in with fingerprint" : "Log in with " + (Settings.Model == "Face ID" ? "Face ID" : "Touch ID");
-            var result = await CrossFingerprint.Current.AuthenticateAsync(message);
+            var result = await CrossFingerprint.Current.AuthenticateAsync(LogLabelText);
             App.isTochIdShown = true;
             if (result.Authenticated)
             {
@@ -191,17 +190,11 @@ namespace LanleDex.Core.ViewModels
                 MessagingCenter.Send("Refresh", "Refresh");
                 MessagingCenter.Send("Login", "Login");
             }
-            catch (NotAuthorizedException)
+            catch (Exception e)
             {
                 UserDialogs.Instance.HideLoading();
                 IsStackOpacity = 1;
-                await UserDialogs.Instance.AlertAsync(MessageStringConstants.InvalidCredentials, "Log in");
-            }
-            catch (Exception)
-            {
-                UserDialogs.Instance.HideLoading();
-                IsStackOpacity = 1;
-                await UserDialogs.Instance.AlertAsync(MessageStringConstants.GenericError, "Log in");
+                await UserDialogs.Instance.AlertAsync(e is NotAuthorizedException ? MessageStringConstants.InvalidCredentials : MessageStringConstants.GenericError, "Log in");
             }
         }
         #endregion
