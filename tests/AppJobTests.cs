@@ -34,6 +34,18 @@ namespace LanleDex.Tests
         }
 
         [Fact]
+        public void AfterAMistypedUserIdTheRightOneSignsIn()
+        {
+            SignIn(userId: "jnae.doe@powerco.example");
+            Assert.Equal(MessageStringConstants.InvalidCredentials, Dialogs.Alerts.Last().Message);
+            Assert.IsType<LoginPage>(Showing);
+
+            SignIn();
+            RunUntilShowing<CommonWebPage>();
+            Assert.Equal(UserId, Xamarin.Forms.Application.Current.Properties["UserName"]);
+        }
+
+        [Fact]
         public void AnEmptyUserIdOrPasswordIsAskedFor()
         {
             AndroidHost.Launch();

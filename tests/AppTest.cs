@@ -45,6 +45,7 @@ namespace LanleDex.Tests
             CrossLocalNotifications.Current = Notifications;
             CrossLatestVersion.Current = new HostLatestVersion();
             AndroidPlatformServices.OpenedUris.Clear();
+            Xamarin.Essentials.Launcher.OpenedUris.Clear();
             Server.PreloadFile = Path.Combine(AppContext.BaseDirectory, "preload.json");
             Server.Devices.Clear();
             AndroidHost.UseServer(Server);
@@ -73,11 +74,11 @@ namespace LanleDex.Tests
         }
 
         /// <summary>Launches the app and signs in with the user ID and password through the login page.</summary>
-        protected void SignIn(string password = Password)
+        protected void SignIn(string password = Password, string userId = UserId)
         {
             AndroidHost.Launch();
             var login = (LanleDex.Core.Views.LoginPage)Showing;
-            login.FindByName<Entry>("usernameEntry").Text = UserId;
+            login.FindByName<Entry>("usernameEntry").Text = userId;
             Keyboard(login, "usernameEntry", Android.Views.InputMethods.ImeAction.Next);
             login.FindByName<Entry>("passwordEntry").Text = password;
             Keyboard(login, "passwordEntry", Android.Views.InputMethods.ImeAction.Go);

@@ -41,6 +41,21 @@ namespace LanleDex.Tests
         }
 
         [Fact]
+        public void ACutoverForcedUpdateOpensTheStoreAddress()
+        {
+            Preload(p =>
+            {
+                p["INFOLOGINBANNER"]["url"] = "https://notice.powerco.example/cutover";
+                p["INFOLOGINBANNER"]["force_update"] = "true";
+                p["INFOLOGINBANNER"]["android_app_url"] = "https://play.powerco.example/selvevan";
+            });
+            AndroidHost.Launch();
+            ((CutoverViewModel)Showing.BindingContext).OnUpdateCommand.Execute(null);
+            Assert.Equal("https://play.powerco.example/selvevan", Xamarin.Essentials.Launcher.OpenedUris.Single().OriginalString);
+            Assert.IsType<CutoverPage>(Showing);
+        }
+
+        [Fact]
         public void OutsideProductionTheSameOrderApplies()
         {
             Constants.PROD_ENV = false;

@@ -21,14 +21,13 @@ namespace LanleDex.Core.Helpers
 		}
 
 		/// <summary>
-		/// The user is created once and cached. CognitoUserId must be set before the first read,
-		/// because later changes to it do not replace the cached user.
+		/// The user is cached, and replaced when CognitoUserId is not the one it was created for.
 		/// </summary>
 		public static CognitoUser CognitoUser
         {
             get
             {
-				if (cognitoUser == null)
+				if (cognitoUser == null || cognitoUser.UserID != CognitoUserId)
 					cognitoUser = GetCurrentUser(CognitoUserId);
 
 				return cognitoUser;
