@@ -87,6 +87,18 @@ namespace LanleDex.Tests
         }
 
         [Fact]
+        public void APreloadWithNeitherVersionListGoesToLogin()
+        {
+            Preload(p =>
+            {
+                p.Remove("ANDROIDVERSION");
+                p.Remove("IOSVERSION");
+            });
+            AndroidHost.Launch();
+            Assert.IsType<LoginPage>(Showing);
+        }
+
+        [Fact]
         public void OfflineOrWithNoServerTheAppGoesToLogin()
         {
             Connectivity.IsConnected = false;

@@ -107,6 +107,10 @@ namespace SelveVan
 
                                 });
                             }
+                            else
+                            {
+                                NavigateLoginPage();
+                            }
                         }
                         else
                         {
