@@ -17,7 +17,7 @@ namespace LanleDex.Core.Helpers
         #region Properties
         public static CognitoUser CognitoUser
         {  
-            get { return cognitoUser ?? (cognitoUser = GetCurrentUser(CognitoUserId)); }
+            get { return (cognitoUser != null && cognitoUser.UserID == CognitoUserId) ? cognitoUser : (cognitoUser = GetCurrentUser(CognitoUserId)); }
         }
 
         private static CognitoUser GetCurrentUser(string userId)
