@@ -51,7 +51,7 @@ namespace SelveVan
                 // When offline, the preload call is skipped and the app goes straight to login.
                 if (CrossConnectivity.Current.IsConnected)
                 {
-                    var result = await _httpCommonService.GetAsync<PreloadModel>(SelveVanEnv.GetUrl(47));
+                    var result = await _httpCommonService.GetAsync<PreloadModel>(SelveVanEnv.GetUrl(Constants.PRELOAD_URL));
 
                     Locator.CutoverViewModel.InfoLoginBanner = result.INFOLOGINBANNER;
                     if (result != null)

@@ -112,8 +112,8 @@ namespace SelveVan.Views
             {
                 CrossLocalNotifications.Current.Cancel(101);
                 // Cancelling first keeps only one pending reminder under id 101, which is then due
-                // 15 minutes from now.
-                CrossLocalNotifications.Current.Show("SelveVan", MessageStringConstants.SESSION_TIMEOUT_MESSSAGE, 101,  DateTime.Now.AddMinutes(15));
+                // when the session times out.
+                CrossLocalNotifications.Current.Show("SelveVan", MessageStringConstants.SESSION_TIMEOUT_MESSSAGE, 101,  DateTime.Now.AddMinutes(Constants.SESSION_TIME_OUT));
             });
 
             MessagingCenter.Subscribe<string>(this, "CancelNotification", (CancelNotification) =>
@@ -166,8 +166,8 @@ namespace SelveVan.Views
                 Settings.IsCookie = true;
                 Settings.isStatic = true;
                 Settings.HashUrl = "";
-                Settings.CookieUrl = SelveVanEnv.GetUrl(2);
-                filewebview.Uri = SelveVanEnv.GetUrl(2);
+                Settings.CookieUrl = SelveVanEnv.GetUrl(Constants.ACCOUNT_URL);
+                filewebview.Uri = SelveVanEnv.GetUrl(Constants.ACCOUNT_URL);
             }
             catch (Exception)
             {

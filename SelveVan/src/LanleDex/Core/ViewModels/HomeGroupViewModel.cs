@@ -167,28 +167,28 @@ namespace LanleDex.Core.ViewModels
                 ObservableCollection<HomePageModel> energySelect = new ObservableCollection<HomePageModel>();
                 ObservableCollection<HomePageModel> billing = new ObservableCollection<HomePageModel>
                 {
-                    new HomePageModel("Pay","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(38),LanleDex.Core.Helpers.SelveVanEnv.GetBaseUrl()),
-                    new HomePageModel("Report Outage","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(15),LanleDex.Core.Helpers.SelveVanEnv.GetBaseUrl()),
-                    new HomePageModel("Start, Stop, Move","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(16),LanleDex.Core.Helpers.SelveVanEnv.GetBaseUrl()),
-                    new HomePageModel("Helpful Links", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(40),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(40)),
+                    new HomePageModel("Pay","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.PAY_URL),LanleDex.Core.Helpers.SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("Report Outage","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.REPORT_URL),LanleDex.Core.Helpers.SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("Start, Stop, Move","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.START_URL),LanleDex.Core.Helpers.SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("Helpful Links", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.HELPFUL_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.HELPFUL_URL)),
                 };
                 ObservableCollection<HomePageModel> explore = new ObservableCollection<HomePageModel>
                 {
-                    new HomePageModel("Lower My Bill","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(19),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(19)),
-                    new HomePageModel("Understand My Bill", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(20),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(20)),
-                    new HomePageModel("Energy Checkup", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(41),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(41)),
-                    new HomePageModel("Billing & Payment Options", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(24),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(24)),
-                    new HomePageModel("Programs & Resources", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(26),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(26)),
-                    new HomePageModel("Payment Assistance", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(28),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(28)),
-                    new HomePageModel("For Business", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(25),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(25)),
-                    new HomePageModel("Growth & Development", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(42),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(42)),
-                    new HomePageModel("Save Energy & Money", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(29),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(29)),
+                    new HomePageModel("Lower My Bill","", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.LOWERBILL_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.LOWERBILL_URL)),
+                    new HomePageModel("Understand My Bill", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.UNDERSTANDBILL_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.UNDERSTANDBILL_URL)),
+                    new HomePageModel("Energy Checkup", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.ENERGYCHECKUP_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.ENERGYCHECKUP_URL)),
+                    new HomePageModel("Billing & Payment Options", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.BILLINGPAYMENT_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.BILLINGPAYMENT_URL)),
+                    new HomePageModel("Programs & Resources", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.PROGRAMSRESOURCES_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.PROGRAMSRESOURCES_URL)),
+                    new HomePageModel("Payment Assistance", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.PAYMENTASSISTANCE_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.PAYMENTASSISTANCE_URL)),
+                    new HomePageModel("For Business", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.BUSINESS_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.BUSINESS_URL)),
+                    new HomePageModel("Growth & Development", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.GROWTH_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.GROWTH_URL)),
+                    new HomePageModel("Save Energy & Money", "",LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.SAVEENERGY_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.SAVEENERGY_URL)),
                 };
                 ObservableCollection<HomePageModel> support = new ObservableCollection<HomePageModel>
                 {
-                    new HomePageModel("Helpful Links", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(40),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(40)),
-                    new HomePageModel("Power Related Concerns", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(32),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(32)),
-                    new HomePageModel("Contact Us", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(30),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(30)),
+                    new HomePageModel("Helpful Links", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.HELPFUL_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.HELPFUL_URL)),
+                    new HomePageModel("Power Related Concerns", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.POWERRELATED_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.POWERRELATED_URL)),
+                    new HomePageModel("Contact Us", "", LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.CONTACTS_URL),LanleDex.Core.Helpers.SelveVanEnv.GetUrl(Constants.CONTACTS_URL)),
                 };
                 ObservableCollection<HomePageModel> appSettings = new ObservableCollection<HomePageModel>();
 

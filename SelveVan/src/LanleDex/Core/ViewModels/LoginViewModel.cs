@@ -31,9 +31,9 @@ namespace LanleDex.Core.ViewModels
                 IsPasswordSecure = !IsPasswordSecure;
                 PasswordImage = IsPasswordSecure ? "hidden.png" : "show.png";
             });
-            OnForgotUserCommand = new Command(() => Device.OpenUri(new Uri(SelveVanEnv.GetUrl(34))));
-            OnForgotPasswordCommand = new Command(() => Device.OpenUri(new Uri(SelveVanEnv.GetUrl(35))));
-            OnSignUpCommand = new Command(() => Device.OpenUri(new Uri(SelveVanEnv.GetUrl(6))));
+            OnForgotUserCommand = new Command(() => Device.OpenUri(new Uri(SelveVanEnv.GetUrl(Constants.FORGOTUSER_URL))));
+            OnForgotPasswordCommand = new Command(() => Device.OpenUri(new Uri(SelveVanEnv.GetUrl(Constants.FORGOTPASSWORD_URL))));
+            OnSignUpCommand = new Command(() => Device.OpenUri(new Uri(SelveVanEnv.GetUrl(Constants.REGISTRATION_URL))));
             LoginCommand = new Command(async () => await LoginAsync());
             OnTouchCommand = new Command(async () => await StartFingerPrintTask());
 

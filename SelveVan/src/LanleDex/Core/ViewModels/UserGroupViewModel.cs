@@ -112,18 +112,18 @@ namespace LanleDex.Core.ViewModels
                 // for every entry.
                 ObservableCollection<HomePageModel> element = new ObservableCollection<HomePageModel>
                 {
-                    new HomePageModel("Account Summary", "", SelveVanEnv.GetUrl(2), SelveVanEnv.GetBaseUrl()),
-                    new HomePageModel("Account Settings", "payment_methods.png", SelveVanEnv.GetUrl(9), SelveVanEnv.GetBaseUrl()),
-                    new HomePageModel("My Preferences", "energy.png", SelveVanEnv.GetUrl(10), SelveVanEnv.GetBaseUrl()),
-                    new HomePageModel("View/Add Accounts", "add_remove_address.png", SelveVanEnv.GetUrl(11), SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("Account Summary", "", SelveVanEnv.GetUrl(Constants.ACCOUNT_URL), SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("Account Settings", "payment_methods.png", SelveVanEnv.GetUrl(Constants.ACCOUNTINFORMATION_URL), SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("My Preferences", "energy.png", SelveVanEnv.GetUrl(Constants.COMMUNICATION_URL), SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("View/Add Accounts", "add_remove_address.png", SelveVanEnv.GetUrl(Constants.ADDACCOUNT_URL), SelveVanEnv.GetBaseUrl()),
                 };
                 ObservableCollection<HomePageModel> element1 = new ObservableCollection<HomePageModel>
                 {
-                    new HomePageModel("Pay", "energy.png", SelveVanEnv.GetUrl(38), SelveVanEnv.GetBaseUrl()),
-                    new HomePageModel("View Statements", "billing.png", SelveVanEnv.GetUrl(43), SelveVanEnv.GetBaseUrl()),
-                      new HomePageModel("Billing & Payment History", "payment_arrangement.png", SelveVanEnv.GetUrl(44), SelveVanEnv.GetBaseUrl()),
-                      new HomePageModel("Payment Arrangement", "payment_methods.png", SelveVanEnv.GetUrl(45), SelveVanEnv.GetBaseUrl()),
-                      new HomePageModel("Manage Programs", "payment_methods.png", SelveVanEnv.GetUrl(39), SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("Pay", "energy.png", SelveVanEnv.GetUrl(Constants.PAY_URL), SelveVanEnv.GetBaseUrl()),
+                    new HomePageModel("View Statements", "billing.png", SelveVanEnv.GetUrl(Constants.VIEW_URL), SelveVanEnv.GetBaseUrl()),
+                      new HomePageModel("Billing & Payment History", "payment_arrangement.png", SelveVanEnv.GetUrl(Constants.BILLING_URL), SelveVanEnv.GetBaseUrl()),
+                      new HomePageModel("Payment Arrangement", "payment_methods.png", SelveVanEnv.GetUrl(Constants.PAYMENT_URL), SelveVanEnv.GetBaseUrl()),
+                      new HomePageModel("Manage Programs", "payment_methods.png", SelveVanEnv.GetUrl(Constants.PROGRAMS_URL), SelveVanEnv.GetBaseUrl()),
                 };
             
                 ObservableCollection<GroupModel> models = new ObservableCollection<GroupModel>

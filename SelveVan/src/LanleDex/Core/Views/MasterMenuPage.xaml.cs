@@ -49,7 +49,7 @@ namespace LanleDex.Core.Views
                                 if (arg.GroupModel.Title == "Home")
                                 {
                                     CommonWebPage commonWebPage = (CommonWebPage)Activator.CreateInstance(typeof(CommonWebPage));
-                                    commonWebPage.LoadWebPage(SelveVanEnv.GetUrl(2));
+                                    commonWebPage.LoadWebPage(SelveVanEnv.GetUrl(Constants.ACCOUNT_URL));
                                     Detail = new NavigationPage(commonWebPage);
                                 }
                                 if (arg.GroupModel.Title == "Account Summary")
@@ -62,13 +62,13 @@ namespace LanleDex.Core.Views
                                 if (arg.GroupModel.Title == "Privacy")
                                 {
                                     CommonWebPage commonWebPagePrivacy = (CommonWebPage)Activator.CreateInstance(typeof(CommonWebPage));
-                                    commonWebPagePrivacy.LoadWebPage(SelveVanEnv.GetUrl(37));
+                                    commonWebPagePrivacy.LoadWebPage(SelveVanEnv.GetUrl(Constants.HOME_URL));
                                     Detail = new NavigationPage(commonWebPagePrivacy);
                                 }
                                 if (arg.GroupModel.Title == "Report Outage")
                                 {
                                     CommonWebPage commonWebPageOutage = (CommonWebPage)Activator.CreateInstance(typeof(CommonWebPage));
-                                    commonWebPageOutage.LoadWebPage(SelveVanEnv.GetUrl(15));
+                                    commonWebPageOutage.LoadWebPage(SelveVanEnv.GetUrl(Constants.REPORT_URL));
                                     Detail = new NavigationPage(commonWebPageOutage);
                                 }
 
