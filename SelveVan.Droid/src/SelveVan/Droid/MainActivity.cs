@@ -116,8 +116,7 @@ namespace SelveVan.Droid
         public int ConvertDpToPixel(float dp, Context context)
         {
             // Converts using the device density, for example 50 dp on a 3x screen gives 150 px.
-            var val = (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, dp, context.Resources.DisplayMetrics);
-            return val;
+            return (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, dp, context.Resources.DisplayMetrics);
         }
 
         public void OnConnectivityChanged(object sender, ConnectivityChangedEventArgs e)

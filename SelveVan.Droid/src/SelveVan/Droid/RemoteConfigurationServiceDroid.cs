@@ -173,8 +173,7 @@ namespace SelveVan.Droid
         /// </summary>
         public int ConvertDpToPixel(float dp, Context context)
         {
-            int px = (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, dp, context.Resources.DisplayMetrics);
-            return px;
+            return (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, dp, context.Resources.DisplayMetrics);
         }
     }
 }
