@@ -160,9 +160,9 @@ namespace SelveVan
         /// </summary>
         protected override void OnStart()  
         {
-            var loginPage = new NavigationPage(new MainPage());
-            Locator.NavigationService.Initialize(loginPage);
-            MainPage = loginPage;
+            var startPage = new NavigationPage(new MainPage());
+            Locator.NavigationService.Initialize(startPage);
+            MainPage = startPage;
         }
 
         protected override void OnSleep()  
@@ -230,9 +230,9 @@ namespace SelveVan
             Device.BeginInvokeOnMainThread(() =>
             {
 
-                var loginPage = new NavigationPage(new ExceptionPage());
-                Locator.NavigationService.Initialize(loginPage);
-                Xamarin.Forms.Application.Current.MainPage = loginPage;
+                var exceptionPage = new NavigationPage(new ExceptionPage());
+                Locator.NavigationService.Initialize(exceptionPage);
+                Xamarin.Forms.Application.Current.MainPage = exceptionPage;
             });
 
         }

@@ -82,9 +82,9 @@ namespace LanleDex.Core.Views
 
                                 if (arg.GroupModel.Title == "Energy Select")
                                 {
-                                    CommonWebPage commonWebPageoutage = (CommonWebPage)Activator.CreateInstance(typeof(CommonWebPage));
-                                    commonWebPageoutage.LoadWebPage(Constants.ENERGY_SELECT);
-                                    Detail = new NavigationPage(commonWebPageoutage);
+                                    CommonWebPage commonWebPageEnergySelect = (CommonWebPage)Activator.CreateInstance(typeof(CommonWebPage));
+                                    commonWebPageEnergySelect.LoadWebPage(Constants.ENERGY_SELECT);
+                                    Detail = new NavigationPage(commonWebPageEnergySelect);
                                 }
                             }
                             else
