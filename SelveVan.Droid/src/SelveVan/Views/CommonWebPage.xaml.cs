@@ -223,11 +223,9 @@ namespace SelveVan.Views
 
         protected override bool OnBackButtonPressed()
         {
-            // GoBack is called here as a test and again inside the branch, so when history allows,
-            // a hardware back press steps back twice.
+            // GoBack steps back one page when the web view has history, and the press is handled.
             if (filewebview.GoBack() == true)
             {
-                filewebview.GoBack();
                 return true;
             }
             else
