@@ -22,6 +22,9 @@ namespace LanleDex.Tests
         {
             SignIn();
             RunUntilShowing<CommonWebPage>();
+            // The password is kept in the secure store alone, not in the plain properties or settings.
+            Assert.DoesNotContain(Password, Xamarin.Forms.Application.Current.Properties.Values);
+            Assert.Empty(Plugin.Settings.CrossSettings.Current.GetValueOrDefault(nameof(Settings.Password), ""));
             Settings.TouchID = true;
             new Instrumentation().FinishAll();
 

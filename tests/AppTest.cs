@@ -38,6 +38,7 @@ namespace LanleDex.Tests
             GC.Collect();
             GC.WaitForPendingFinalizers();
             ((HostSettings)CrossSettings.Current).Clear();
+            Xamarin.Essentials.SecureStorage.RemoveAll();
             Deserializer.Clear();
             UserDialogs.Instance = Dialogs;
             CrossConnectivity.Current = Connectivity;

@@ -1,6 +1,7 @@
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
 using System.Collections.Generic;
+using Xamarin.Essentials;
 
 namespace LanleDex.Core.Helpers
 {
@@ -35,11 +36,11 @@ namespace LanleDex.Core.Helpers
         {
             get
             {
-                return AppSettings.GetValueOrDefault(nameof(Password), string.Empty);
+                return SecureStorage.GetAsync(nameof(Password)).Result ?? string.Empty;
             }
             set
             {
-                AppSettings.AddOrUpdateValue(nameof(Password), value);
+                SecureStorage.SetAsync(nameof(Password), value).Wait();
             }
         }    
       

@@ -32,7 +32,7 @@ namespace LanleDex.Core.ViewModels
         public SettingsViewModel()
         {
             Username = Xamarin.Forms.Application.Current.Properties["UserName"].ToString();
-            Password = Xamarin.Forms.Application.Current.Properties["Password"].ToString();
+            Password = Settings.Password;
             TouchOn = Settings.TouchID;
             PushNotificationOn = Settings.PushNotification;
             IsStackOpacity = 1d;

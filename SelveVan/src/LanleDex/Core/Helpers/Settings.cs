@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
 using System.Collections.Generic;
+using Xamarin.Essentials;
 namespace LanleDex.Core.Helpers
 {
     /// <summary>
@@ -48,15 +49,18 @@ namespace LanleDex.Core.Helpers
             }
         }
 
+        /// <summary>
+        /// Kept in the device's secure storage, not with the other settings in plain preferences.
+        /// </summary>
         public static string Password
         {
             get
             {
-                return AppSettings.GetValueOrDefault(nameof(Password), string.Empty);
+                return SecureStorage.GetAsync(nameof(Password)).Result ?? string.Empty;
             }
             set
             {
-                AppSettings.AddOrUpdateValue(nameof(Password), value);
+                SecureStorage.SetAsync(nameof(Password), value).Wait();
             }
         }
 

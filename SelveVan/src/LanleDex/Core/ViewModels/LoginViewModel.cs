@@ -108,7 +108,7 @@ namespace LanleDex.Core.ViewModels
         /// </summary>
         public async Task StartFingerPrintTask()
         {
-            if (!Application.Current.Properties.ContainsKey("UserName") || !Application.Current.Properties.ContainsKey("Password"))
+            if (!Application.Current.Properties.ContainsKey("UserName") || string.IsNullOrEmpty(Settings.Password))
             {
                 return;
             }
@@ -117,7 +117,7 @@ namespace LanleDex.Core.ViewModels
             App.isTochIdShown = true;
             if (result.Authenticated)
             {
-                await SignInAsync(Application.Current.Properties["UserName"].ToString(), Application.Current.Properties["Password"].ToString());
+                await SignInAsync(Application.Current.Properties["UserName"].ToString(), Settings.Password);
             }
             else
             {
@@ -178,7 +178,7 @@ namespace LanleDex.Core.ViewModels
                 var response = await AmazonUtils.CognitoUser.StartWithSrpAuthAsync(new InitiateSrpAuthRequest { Password = password });
                 var tokens = response.AuthenticationResult;
                 Application.Current.Properties["UserName"] = userId;
-                Application.Current.Properties["Password"] = password;
+                Settings.Password = password;
                 Settings.IDToken = tokens.IdToken;
                 Settings.UserData = tokens.AccessToken;
                 Settings.AccessToken = tokens.AccessToken;

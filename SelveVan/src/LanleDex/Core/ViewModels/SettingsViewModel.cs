@@ -10,18 +10,18 @@ using Xamarin.Forms;
 namespace LanleDex.Core.ViewModels
 {
     /// <summary>
-    /// Settings screen state: credentials read from the app property store plus the persisted
-    /// fingerprint and push-notification switches, with a dimming opacity used while a system
-    /// prompt is up.
+    /// Settings screen state: the user name from the app property store, the password from the
+    /// secure store, plus the persisted fingerprint and push-notification switches, with a dimming
+    /// opacity used while a system prompt is up.
     /// </summary>
     public class SettingsViewModel : BaseViewModel
     {
         public SettingsViewModel()
         {
-            // Both keys must already be in Application.Current.Properties; if either is missing
+            // The user name must already be in Application.Current.Properties; if it is missing
             // the indexer throws and the view model cannot be constructed.
             Username =Application.Current.Properties["UserName"].ToString();
-            Password = Application.Current.Properties["Password"].ToString();
+            Password = Settings.Password;
 
             // Switch states start from the stored settings, so the toggles reflect the last saved
             // choice rather than defaulting off.
